@@ -1,6 +1,5 @@
 using System;
 using SpExec.Common.Resources.Properties;
-using SpExec.Property.DataTypes;
 using SpExec.Property.Interface;
 using Xunit;
 
