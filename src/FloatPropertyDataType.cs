@@ -37,11 +37,12 @@ namespace SpExec.Property.DataTypes
                 return new ValidationResult(false, Resources.ValidationErrorNumberFormat);
 
             float val;
-            // A value that does not parse leaves val at 0, so "abc" is compared as 0.
-            float.TryParse(propertyValue.ToString().Trim(), out val);
+            // A value that does not parse, such as "abc", is a format error.
+            if (!float.TryParse(propertyValue.ToString().Trim(), out val))
+                return new ValidationResult(false, Resources.ValidationErrorNumberFormat);
 
             float constraintVal;
-            // A constraint value that does not parse becomes 0 as well.
+            // A constraint value that does not parse becomes 0.
             float.TryParse(constraint.ValidationValue.ToString(), out constraintVal);
 
             switch (constraint.ValidationKey)

@@ -37,9 +37,10 @@ namespace SpExec.Property.DataTypes
                 return new ValidationResult(false, Resources.ValidationErrorNumberFormat);
 
             int val;
-            // A value that does not parse, or lies outside the int range, leaves val at 0; " 42 "
+            // A value that does not parse, or lies outside the int range, is a format error; " 42 "
             // is trimmed and parses as 42.
-            int.TryParse(propertyValue.ToString().Trim(), out val);
+            if (!int.TryParse(propertyValue.ToString().Trim(), out val))
+                return new ValidationResult(false, Resources.ValidationErrorNumberFormat);
 
             int constraintVal;
             // The constraint value is parsed without trimming; on failure it becomes 0.

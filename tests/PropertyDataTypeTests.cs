@@ -24,6 +24,7 @@ namespace SpExec.Property.DataTypes.Tests
             AssertFails(type.Validate("4", min), Resources.ValidationErrorMinValue);
             AssertFails(type.Validate(11, new ValidationConstraint(ValidationKey.MaxValue, "10")), Resources.ValidationErrorMaxValue);
             AssertFails(type.Validate(null, min), Resources.ValidationErrorNumberFormat);
+            AssertFails(type.Validate("abc", min), Resources.ValidationErrorNumberFormat);
             Assert.Throws<Exception>(() => type.Validate("1", new ValidationConstraint(ValidationKey.MaxLength, 5)));
         }
 
@@ -35,6 +36,7 @@ namespace SpExec.Property.DataTypes.Tests
             AssertFails(type.Validate("NaN", new ValidationConstraint(ValidationKey.MaxValue, 10)), Resources.ValidationErrorMaxValue);
             AssertFails(type.Validate(1.5, new ValidationConstraint(ValidationKey.MinValue, "2.5")), Resources.ValidationErrorMinValue);
             AssertFails(type.Validate(null, new ValidationConstraint(ValidationKey.MinValue, 0)), Resources.ValidationErrorNumberFormat);
+            AssertFails(type.Validate("abc", new ValidationConstraint(ValidationKey.MaxValue, 10)), Resources.ValidationErrorNumberFormat);
         }
 
         [Fact]
