@@ -14,7 +14,7 @@ namespace SpExec.Property.DataTypes
         /// Creates a new instance of the DatePropertyDataType class.
         /// </summary>
         public DatePropertyDataType()
-            : base(BasicTypes.DATE, System.DateTime.MinValue)
+            : base(BasicTypes.DATE, DateTime.MinValue)
         { }
 
         #endregion Constructors

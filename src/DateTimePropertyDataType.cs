@@ -14,7 +14,7 @@ namespace SpExec.Property.DataTypes
         /// Creates a new instance of the DateTimePropertyDataType class.
         /// </summary>
         public DateTimePropertyDataType()
-            : base(BasicTypes.DATETIME, System.DateTime.MinValue)
+            : base(BasicTypes.DATETIME, DateTime.MinValue)
         { }
 
         #endregion Constructors

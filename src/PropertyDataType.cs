@@ -1,5 +1,4 @@
 using SpExec.Property.Interface;
-using SpExec.Common.Resources;
 
 namespace SpExec.Property.DataTypes
 {
